@@ -55,7 +55,7 @@ public class FatAppTrunkInterface
 
         // Make sure if we're destroyed while still running,
         // we give FatAppTrunk a chance to tidy up.
-        trunk.CallStatic("q", false);
+        trunk.CallStatic("q", true);
       }
       trunk.CallStatic("r");
     }

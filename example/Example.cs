@@ -1,0 +1,8 @@
+using UnityEngine;
+using static FatAppTrunkInterface;
+
+new GameObject().AddComponent<cDontDestroyOnLoad>();
+clientAwake();
+clientPause(true);
+clientPause(false);
+clientDestroy();
